@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FertilizerRate.Tests
+{
+    public class CalculationTests
+    {
+        static readonly string[] results = { "lblNBase", "lblNTopdressing", "lblPBase", "lblPTOP", "lblKBase", "lblKTop" };
+
+        // 纯氮150、P2O5 90、K2O 120 kg/hm2，尿素、氯化钾
+        static frmMain Input(string nitrogenBase, string phosphorusBase, string phosphorusType)
+        {
+            var form = Ui.Show(new frmMain());
+            Ui.Type(form, "txtNitrogenLevel", "150");
+            Ui.Type(form, "txtNitrogenBase", nitrogenBase);
+            Ui.Type(form, "txtPhosphorusLevel", "90");
+            Ui.Type(form, "txtPhosphorusBase", phosphorusBase);
+            Ui.Type(form, "txtPotassimuLevel", "120");
+            Ui.Type(form, "txtPotassiumBase", "100");
+            Ui.Type(form, "cboNitrogenType", "尿素");
+            Ui.Type(form, "cboPhosphoursType", phosphorusType);
+            Ui.Type(form, "cboPotassiumType", "氯化钾");
+            return form;
+        }
+
+        static string[] Calculate(frmMain form)
+        {
+            Ui.Find<Button>(form, "btnCalculate").PerformClick();
+            return results.Select(name => Ui.Text(form, name)).ToArray();
+        }
+
+        [Fact]
+        public void ByArea()
+        {
+            using (var form = Input("60", "100", "过磷酸钙"))
+            {
+                Ui.Type(form, "txtPlotArea", "20");
+                Assert.Equal(new[] { "0.3913", "0.2609", "1.125", "0", "0.4", "0" }, Calculate(form));
+                Assert.Equal("尿素基施", Ui.Text(form, "lblNitrogenBase"));
+                Assert.Equal("过磷酸钙追施", Ui.Text(form, "lblPhosphorusTop"));
+                Assert.Equal("氯化钾基施", Ui.Text(form, "lblPotassiumBase"));
+            }
+        }
+
+        [Fact]
+        public void ByLengthTimesWidth()
+        {
+            using (var form = Input("60", "100", "过磷酸钙"))
+            {
+                Ui.Type(form, "txtPlotArea", "");
+                Ui.Find<RadioButton>(form, "rdoLengthWidth").Checked = true;
+                Ui.Type(form, "txtPlotLength", "5");
+                Ui.Type(form, "txtPlotWidth", "4");
+                Assert.Equal(new[] { "0.3913", "0.2609", "1.125", "0", "0.4", "0" }, Calculate(form));
+            }
+        }
+
+        [Fact]
+        public void TopdressingRatioIsHundredLessBase()
+        {
+            using (var form = Ui.Show(new frmMain()))
+            {
+                Ui.Type(form, "txtNitrogenBase", "70");
+                Assert.Equal("30", Ui.Text(form, "txtNitrogenTopdressing"));
+            }
+        }
+    }
+}
