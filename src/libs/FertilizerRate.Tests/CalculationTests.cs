@@ -56,6 +56,21 @@ namespace FertilizerRate.Tests
             }
         }
 
+        // 磷酸二铵带入的氮(kg/hm2)从氮用量中扣除，四种基追比各走一支
+        [Theory]
+        [InlineData("60", "100", "0.2552", "0.2609", "0.3913", "0")]
+        [InlineData("100", "100", "0.5161", "0", "0.3913", "0")]
+        [InlineData("60", "50", "0.3233", "0.1928", "0.1957", "0.1957")]
+        [InlineData("100", "50", "0.5841", "0", "0.1957", "0.1957")]
+        public void PhosphateNitrogenIsSubtracted(string nitrogenBase, string phosphorusBase, string nBase, string nTop, string pBase, string pTop)
+        {
+            using (var form = Input(nitrogenBase, phosphorusBase, "磷酸二铵"))
+            {
+                Ui.Type(form, "txtPlotArea", "20");
+                Assert.Equal(new[] { nBase, nTop, pBase, pTop, "0.4", "0" }, Calculate(form));
+            }
+        }
+
         [Fact]
         public void TopdressingRatioIsHundredLessBase()
         {

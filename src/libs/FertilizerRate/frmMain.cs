@@ -227,11 +227,11 @@ namespace FertilizerRate
                         double pFertilizerToNCount;
                         if (pBaseRatio < 1)
                         {
-                            pFertilizerToNCount = nAmount - pFertilizerBaseAmount * pFer.NitrogenContent;
+                            pFertilizerToNCount = nAmount - pFertilizerBaseAmount * pFer.NitrogenContent * 10000 / sqAmount;
                         }
                         else
                         {
-                            pFertilizerToNCount = nAmount - pFertilizerAmount * pFer.NitrogenContent;
+                            pFertilizerToNCount = nAmount - pFertilizerAmount * pFer.NitrogenContent * 10000 / sqAmount;
                         }
                         if (pFertilizerToNCount > 0)
                         {
@@ -249,8 +249,8 @@ namespace FertilizerRate
                     {
                         if (pBaseRatio < 1)
                         {
-                            double pFertilizerToNCount = nAmount * nBaseRatio - pFertilizerBaseAmount * pFer.NitrogenContent;
-                            double pFertilizerToNTopCount = nAmount * nTop - pFertilizerTopAmount * pFer.NitrogenContent;
+                            double pFertilizerToNCount = nAmount * nBaseRatio - pFertilizerBaseAmount * pFer.NitrogenContent * 10000 / sqAmount;
+                            double pFertilizerToNTopCount = nAmount * nTop - pFertilizerTopAmount * pFer.NitrogenContent * 10000 / sqAmount;
                             if (pFertilizerToNCount > 0 && pFertilizerToNTopCount > 0)
                             {
                                 // 氮基肥
@@ -268,7 +268,7 @@ namespace FertilizerRate
                         }
                         else
                         {
-                            double pFertilizerTopToNCount = nAmount * nBaseRatio - pFertilizerAmount * pFer.NitrogenContent;
+                            double pFertilizerTopToNCount = nAmount * nBaseRatio - pFertilizerAmount * pFer.NitrogenContent * 10000 / sqAmount;
                             if (pFertilizerTopToNCount > 0)
                             {
                                 // 氮基肥
