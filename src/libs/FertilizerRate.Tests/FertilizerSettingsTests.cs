@@ -1,3 +1,4 @@
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -38,6 +39,17 @@ namespace FertilizerRate.Tests
                     Assert.Equal("34", Ui.Text(form, "txtNContentofNFertilizer"));
                     Ui.Type(form, "cboNitrogenType", "硫酸铵");
                     Assert.Equal("20.5", Ui.Text(form, "txtNContentofNFertilizer"));
+
+                    // 清空的列表保存后，刷新仍能读取
+                    using (var settings = Ui.Show(new frmFertilizer()))
+                    {
+                        var grid = Ui.Find<DataGridView>(settings, "dgvFertilizer");
+                        while (grid.NewRowIndex > 0)
+                            ((DataRowView)grid.Rows[0].DataBoundItem).Delete();
+                        Ui.Find<Button>(settings, "btnSave").PerformClick();
+                    }
+                    Ui.Find<Button>(form, "btnRefresh").PerformClick();
+                    Assert.Equal(0, Ui.Find<ComboBox>(form, "cboNitrogenType").Items.Count);
                 }
             }
             finally

@@ -12,10 +12,10 @@ namespace FertilizerRate
             ds.ReadXml(xmlPath.Replace('\\', Path.DirectorySeparatorChar));
             return ds;
         }
-        // 将DataSet写回XML文件
+        // 将DataSet连同架构写回XML文件，清空的列表再读取时仍有表
         public static void SaveDataSetToXmlpath(DataSet ds, string xmlPath)
         {
-            ds.WriteXml(xmlPath.Replace('\\', Path.DirectorySeparatorChar));
+            ds.WriteXml(xmlPath.Replace('\\', Path.DirectorySeparatorChar), XmlWriteMode.WriteSchema);
         }
     }
 }

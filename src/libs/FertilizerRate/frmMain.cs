@@ -144,20 +144,20 @@ namespace FertilizerRate
         private void cboNitrogenType_SelectedIndexChanged(object sender, EventArgs e)
         {
             int i = cboNitrogenType.SelectedIndex;
-            txtNContentofNFertilizer.Text = nds.Tables[0].Rows[i][1].ToString();
+            txtNContentofNFertilizer.Text = i < 0 ? "" : nds.Tables[0].Rows[i][1].ToString();
         }
         // 磷肥类型更改时
         private void cboPhosphoursType_SelectedIndexChanged(object sender, EventArgs e)
         {
             int i = cboPhosphoursType.SelectedIndex;
-            txtNContentofPFertilizer.Text = pds.Tables[0].Rows[i][1].ToString();
-            txtPContentofPFertilizer.Text = pds.Tables[0].Rows[i][2].ToString();
+            txtNContentofPFertilizer.Text = i < 0 ? "" : pds.Tables[0].Rows[i][1].ToString();
+            txtPContentofPFertilizer.Text = i < 0 ? "" : pds.Tables[0].Rows[i][2].ToString();
         }
         // 钾肥类型更改
         private void cboPotassiumType_SelectedIndexChanged(object sender, EventArgs e)
         {
             int i = cboPotassiumType.SelectedIndex;
-            txtKContentofKFertilizer.Text = kds.Tables[0].Rows[i][3].ToString();
+            txtKContentofKFertilizer.Text = i < 0 ? "" : kds.Tables[0].Rows[i][3].ToString();
         }
 
 
