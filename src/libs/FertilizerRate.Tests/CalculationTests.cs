@@ -16,10 +16,10 @@ namespace FertilizerRate.Tests
             Ui.Type(form, "txtNitrogenBase", nitrogenBase);
             Ui.Type(form, "txtPhosphorusLevel", "90");
             Ui.Type(form, "txtPhosphorusBase", phosphorusBase);
-            Ui.Type(form, "txtPotassimuLevel", "120");
+            Ui.Type(form, "txtPotassiumLevel", "120");
             Ui.Type(form, "txtPotassiumBase", "100");
             Ui.Type(form, "cboNitrogenType", "尿素");
-            Ui.Type(form, "cboPhosphoursType", phosphorusType);
+            Ui.Type(form, "cboPhosphorusType", phosphorusType);
             Ui.Type(form, "cboPotassiumType", "氯化钾");
             return form;
         }

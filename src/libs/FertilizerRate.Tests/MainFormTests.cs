@@ -13,11 +13,11 @@ namespace FertilizerRate.Tests
             {
                 var nitrogen = Ui.Find<ComboBox>(form, "cboNitrogenType");
                 Assert.Equal(new[] { "尿素", "硫酸铵" }, nitrogen.Items.Cast<object>().Select(nitrogen.GetItemText));
-                Assert.Equal(2, Ui.Find<ComboBox>(form, "cboPhosphoursType").Items.Count);
+                Assert.Equal(2, Ui.Find<ComboBox>(form, "cboPhosphorusType").Items.Count);
                 Assert.Equal(2, Ui.Find<ComboBox>(form, "cboPotassiumType").Items.Count);
 
                 Ui.Type(form, "cboNitrogenType", "硫酸铵");
-                Ui.Type(form, "cboPhosphoursType", "过磷酸钙");
+                Ui.Type(form, "cboPhosphorusType", "过磷酸钙");
                 Ui.Type(form, "cboPotassiumType", "硫酸钾");
                 Assert.Equal("21", Ui.Text(form, "txtNContentofNFertilizer"));
                 Assert.Equal("0", Ui.Text(form, "txtNContentofPFertilizer"));
@@ -29,7 +29,7 @@ namespace FertilizerRate.Tests
         [Fact]
         public void InputsAreBackAfterTheFormIsClosedAndShownAgain()
         {
-            var inputs = new[] { "txtNitrogenLevel", "txtPhosphorusLevel", "txtPotassimuLevel", "txtNitrogenBase", "cboNitrogenType", "cboPhosphoursType", "cboPotassiumType", "txtPlotArea", "txtPlotLength", "txtPlotWidth" };
+            var inputs = new[] { "txtNitrogenLevel", "txtPhosphorusLevel", "txtPotassiumLevel", "txtNitrogenBase", "cboNitrogenType", "cboPhosphorusType", "cboPotassiumType", "txtPlotArea", "txtPlotLength", "txtPlotWidth" };
             var values = new[] { "180", "75", "90", "40", "硫酸铵", "过磷酸钙", "硫酸钾", "33", "6", "5.5" };
             var form = Ui.Show(new frmMain());
             for (int i = 0; i < inputs.Length; i++)

@@ -20,7 +20,7 @@ namespace FertilizerRate
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.cboPotassiumType = new System.Windows.Forms.ComboBox();
-            this.cboPhosphoursType = new System.Windows.Forms.ComboBox();
+            this.cboPhosphorusType = new System.Windows.Forms.ComboBox();
             this.cboNitrogenType = new System.Windows.Forms.ComboBox();
             this.txtPotassiumTopdressing = new System.Windows.Forms.TextBox();
             this.txtPhosphorusTopdressing = new System.Windows.Forms.TextBox();
@@ -29,7 +29,7 @@ namespace FertilizerRate
             this.txtNContentofPFertilizer = new System.Windows.Forms.TextBox();
             this.txtPhosphorusBase = new System.Windows.Forms.TextBox();
             this.txtNitrogenTopdressing = new System.Windows.Forms.TextBox();
-            this.txtPotassimuLevel = new System.Windows.Forms.TextBox();
+            this.txtPotassiumLevel = new System.Windows.Forms.TextBox();
             this.txtKContentofKFertilizer = new System.Windows.Forms.TextBox();
             this.txtNContentofNFertilizer = new System.Windows.Forms.TextBox();
             this.txtNitrogenBase = new System.Windows.Forms.TextBox();
@@ -86,7 +86,7 @@ namespace FertilizerRate
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.cboPotassiumType);
-            this.groupBox1.Controls.Add(this.cboPhosphoursType);
+            this.groupBox1.Controls.Add(this.cboPhosphorusType);
             this.groupBox1.Controls.Add(this.cboNitrogenType);
             this.groupBox1.Controls.Add(this.txtPotassiumTopdressing);
             this.groupBox1.Controls.Add(this.txtPhosphorusTopdressing);
@@ -95,7 +95,7 @@ namespace FertilizerRate
             this.groupBox1.Controls.Add(this.txtNContentofPFertilizer);
             this.groupBox1.Controls.Add(this.txtPhosphorusBase);
             this.groupBox1.Controls.Add(this.txtNitrogenTopdressing);
-            this.groupBox1.Controls.Add(this.txtPotassimuLevel);
+            this.groupBox1.Controls.Add(this.txtPotassiumLevel);
             this.groupBox1.Controls.Add(this.txtKContentofKFertilizer);
             this.groupBox1.Controls.Add(this.txtNContentofNFertilizer);
             this.groupBox1.Controls.Add(this.txtNitrogenBase);
@@ -133,17 +133,17 @@ namespace FertilizerRate
             this.cboPotassiumType.TabIndex = 8;
             this.cboPotassiumType.SelectedIndexChanged += new System.EventHandler(this.cboPotassiumType_SelectedIndexChanged);
             // 
-            // cboPhosphoursType
+            // cboPhosphorusType
             // 
-            this.cboPhosphoursType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboPhosphoursType.FormattingEnabled = true;
-            this.cboPhosphoursType.Items.AddRange(new object[] {
+            this.cboPhosphorusType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPhosphorusType.FormattingEnabled = true;
+            this.cboPhosphorusType.Items.AddRange(new object[] {
             "磷酸二铵"});
-            this.cboPhosphoursType.Location = new System.Drawing.Point(297, 121);
-            this.cboPhosphoursType.Name = "cboPhosphoursType";
-            this.cboPhosphoursType.Size = new System.Drawing.Size(100, 20);
-            this.cboPhosphoursType.TabIndex = 7;
-            this.cboPhosphoursType.SelectedIndexChanged += new System.EventHandler(this.cboPhosphoursType_SelectedIndexChanged);
+            this.cboPhosphorusType.Location = new System.Drawing.Point(297, 121);
+            this.cboPhosphorusType.Name = "cboPhosphorusType";
+            this.cboPhosphorusType.Size = new System.Drawing.Size(100, 20);
+            this.cboPhosphorusType.TabIndex = 7;
+            this.cboPhosphorusType.SelectedIndexChanged += new System.EventHandler(this.cboPhosphorusType_SelectedIndexChanged);
             // 
             // cboNitrogenType
             // 
@@ -229,13 +229,13 @@ namespace FertilizerRate
             this.txtNitrogenTopdressing.TabStop = false;
             this.txtNitrogenTopdressing.Tag = "100";
             // 
-            // txtPotassimuLevel
+            // txtPotassiumLevel
             // 
-            this.txtPotassimuLevel.Location = new System.Drawing.Point(501, 29);
-            this.txtPotassimuLevel.Name = "txtPotassimuLevel";
-            this.txtPotassimuLevel.Size = new System.Drawing.Size(100, 21);
-            this.txtPotassimuLevel.TabIndex = 2;
-            this.txtPotassimuLevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNitrogenBase_KeyPress);
+            this.txtPotassiumLevel.Location = new System.Drawing.Point(501, 29);
+            this.txtPotassiumLevel.Name = "txtPotassiumLevel";
+            this.txtPotassiumLevel.Size = new System.Drawing.Size(100, 21);
+            this.txtPotassiumLevel.TabIndex = 2;
+            this.txtPotassiumLevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNitrogenBase_KeyPress);
             // 
             // txtKContentofKFertilizer
             // 
@@ -710,14 +710,14 @@ namespace FertilizerRate
         private System.Windows.Forms.RadioButton rdoArea;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cboPotassiumType;
-        private System.Windows.Forms.ComboBox cboPhosphoursType;
+        private System.Windows.Forms.ComboBox cboPhosphorusType;
         private System.Windows.Forms.ComboBox cboNitrogenType;
         private System.Windows.Forms.TextBox txtPotassiumTopdressing;
         private System.Windows.Forms.TextBox txtPhosphorusTopdressing;
         private System.Windows.Forms.TextBox txtPotassiumBase;
         private System.Windows.Forms.TextBox txtPhosphorusBase;
         private System.Windows.Forms.TextBox txtNitrogenTopdressing;
-        private System.Windows.Forms.TextBox txtPotassimuLevel;
+        private System.Windows.Forms.TextBox txtPotassiumLevel;
         private System.Windows.Forms.TextBox txtNitrogenBase;
         private System.Windows.Forms.TextBox txtPhosphorusLevel;
         private System.Windows.Forms.Label label8;

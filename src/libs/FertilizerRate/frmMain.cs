@@ -21,8 +21,8 @@ namespace FertilizerRate
             cboNitrogenType.DisplayMember = "Name";
             string xmlPath1 = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PhorphousFertilizerType.xml";
             pds = XMLData.GetDataSetByXmlpath(xmlPath1);
-            cboPhosphoursType.DataSource = pds.Tables[0];
-            cboPhosphoursType.DisplayMember = "Name";
+            cboPhosphorusType.DataSource = pds.Tables[0];
+            cboPhosphorusType.DisplayMember = "Name";
             string xmlPath2 = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PotassiumFertilizerType.xml";
             kds = XMLData.GetDataSetByXmlpath(xmlPath2);
             cboPotassiumType.DataSource = kds.Tables[0];
@@ -38,10 +38,10 @@ namespace FertilizerRate
         {
             this.txtNitrogenLevel.Text = App.Default.nitrogenLevel;
             this.txtPhosphorusLevel.Text = App.Default.phosphorusLevel;
-            this.txtPotassimuLevel.Text = App.Default.potassiumLevel;
+            this.txtPotassiumLevel.Text = App.Default.potassiumLevel;
             this.txtNitrogenBase.Text = App.Default.nitrogenBaseRatio;
             this.cboNitrogenType.Text = App.Default.nitrogenFertilizerType;
-            this.cboPhosphoursType.Text = App.Default.phosphorusFertilizerType;
+            this.cboPhosphorusType.Text = App.Default.phosphorusFertilizerType;
             this.cboPotassiumType.Text = App.Default.potassiumFertilizerType;
             this.txtPlotArea.Text = App.Default.plotArea;
             this.txtPlotLength.Text = App.Default.plotLength;
@@ -147,9 +147,9 @@ namespace FertilizerRate
             txtNContentofNFertilizer.Text = i < 0 ? "" : nds.Tables[0].Rows[i][1].ToString();
         }
         // 磷肥类型更改时
-        private void cboPhosphoursType_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboPhosphorusType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int i = cboPhosphoursType.SelectedIndex;
+            int i = cboPhosphorusType.SelectedIndex;
             txtNContentofPFertilizer.Text = i < 0 ? "" : pds.Tables[0].Rows[i][1].ToString();
             txtPContentofPFertilizer.Text = i < 0 ? "" : pds.Tables[0].Rows[i][2].ToString();
         }
@@ -171,17 +171,17 @@ namespace FertilizerRate
                 nFer.NitrogenContent = Convert.ToDouble(txtNContentofNFertilizer.Text) / 100;
                 // 写入实例
                 Fertilizers pFer = new Fertilizers();
-                pFer.Name = cboPhosphoursType.Text;
+                pFer.Name = cboPhosphorusType.Text;
                 pFer.NitrogenContent = Convert.ToDouble(txtNContentofPFertilizer.Text) / 100;
                 pFer.PhosphorusContent = Convert.ToDouble(txtPContentofPFertilizer.Text) / 100;
                 // 钾肥为单一
                 Fertilizers kFer = new Fertilizers();
-                kFer.Name = cboPhosphoursType.Text;
+                kFer.Name = cboPhosphorusType.Text;
                 kFer.PotassiumContent = Convert.ToDouble(txtKContentofKFertilizer.Text) / 100;
 
                 double nAmount = Convert.ToDouble(txtNitrogenLevel.Text.Trim());
                 double pAmount = Convert.ToDouble(txtPhosphorusLevel.Text.Trim());
-                double kAmount = Convert.ToDouble(txtPotassimuLevel.Text.Trim());
+                double kAmount = Convert.ToDouble(txtPotassiumLevel.Text.Trim());
 
                 double nBaseRatio = Convert.ToDouble(txtNitrogenBase.Text.Trim()) / 100;
                 double nTop = 1 - nBaseRatio;
@@ -317,8 +317,8 @@ namespace FertilizerRate
                 // 根据实际追施的情况来改变追施的标题
                 this.lblNitrogenBase.Text = cboNitrogenType.Text + "基施";
                 this.lblNitrogenTopdressing.Text = cboNitrogenType.Text + "追施";
-                this.lblPhosphorusBase.Text = cboPhosphoursType.Text + "基施";
-                this.lblPhosphorusTop.Text = cboPhosphoursType.Text + "追施";
+                this.lblPhosphorusBase.Text = cboPhosphorusType.Text + "基施";
+                this.lblPhosphorusTop.Text = cboPhosphorusType.Text + "追施";
                 this.lblPotassiumBase.Text = cboPotassiumType.Text + "基施";
                 this.lblPotassiumTop.Text = cboPotassiumType.Text + "追施";
 
@@ -335,10 +335,10 @@ namespace FertilizerRate
         {
             App.Default.nitrogenLevel = this.txtNitrogenLevel.Text;
             App.Default.phosphorusLevel = this.txtPhosphorusLevel.Text;
-            App.Default.potassiumLevel = this.txtPotassimuLevel.Text;
+            App.Default.potassiumLevel = this.txtPotassiumLevel.Text;
             App.Default.nitrogenBaseRatio = this.txtNitrogenBase.Text;
             App.Default.nitrogenFertilizerType = this.cboNitrogenType.Text;
-            App.Default.phosphorusFertilizerType = this.cboPhosphoursType.Text;
+            App.Default.phosphorusFertilizerType = this.cboPhosphorusType.Text;
             App.Default.potassiumFertilizerType = this.cboPotassiumType.Text;
             App.Default.plotArea = this.txtPlotArea.Text;
             App.Default.plotLength = this.txtPlotLength.Text;
