@@ -176,7 +176,7 @@ namespace FertilizerRate
                 pFer.PhosphorusContent = Convert.ToDouble(txtPContentofPFertilizer.Text) / 100;
                 // 钾肥为单一
                 Fertilizers kFer = new Fertilizers();
-                kFer.Name = cboPhosphorusType.Text;
+                kFer.Name = cboPotassiumType.Text;
                 kFer.PotassiumContent = Convert.ToDouble(txtKContentofKFertilizer.Text) / 100;
 
                 double nAmount = Convert.ToDouble(txtNitrogenLevel.Text.Trim());
