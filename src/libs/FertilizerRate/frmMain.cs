@@ -268,11 +268,11 @@ namespace FertilizerRate
                         }
                         else
                         {
-                            double pFertilizerTopToNCount = nAmount * nBaseRatio - pFertilizerAmount * pFer.NitrogenContent * 10000 / sqAmount;
-                            if (pFertilizerTopToNCount > 0)
+                            double pFertilizerToNCount = nAmount * nBaseRatio - pFertilizerAmount * pFer.NitrogenContent * 10000 / sqAmount;
+                            if (pFertilizerToNCount > 0)
                             {
                                 // 氮基肥
-                                double nBaseFertilizerAmount = Calculation.FertilizerRateCalculate(pFertilizerTopToNCount, nFer.NitrogenContent, sqAmount);
+                                double nBaseFertilizerAmount = Calculation.FertilizerRateCalculate(pFertilizerToNCount, nFer.NitrogenContent, sqAmount);
                                 double nTopFertilizerAmount = Calculation.FertilizerRateCalculate(nAmount * nTop, nFer.NitrogenContent, sqAmount);
 
                                 this.lblNBase.Text = Math.Round(nBaseFertilizerAmount, 4).ToString();
