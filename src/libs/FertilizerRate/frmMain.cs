@@ -15,16 +15,16 @@ namespace FertilizerRate
         DataSet kds = new DataSet();
         private void frmMain_Load(object sender, EventArgs e)
         {
-            string xmlPath = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\NitrogenFertilizerType.xml";
-            nds = XMLData.GetDataSetByXmlpath(xmlPath);
+            string nXmlPath = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\NitrogenFertilizerType.xml";
+            nds = XMLData.GetDataSetByXmlpath(nXmlPath);
             cboNitrogenType.DataSource = nds.Tables[0];
             cboNitrogenType.DisplayMember = "Name";
-            string xmlPath1 = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PhorphousFertilizerType.xml";
-            pds = XMLData.GetDataSetByXmlpath(xmlPath1);
+            string pXmlPath = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PhorphousFertilizerType.xml";
+            pds = XMLData.GetDataSetByXmlpath(pXmlPath);
             cboPhosphorusType.DataSource = pds.Tables[0];
             cboPhosphorusType.DisplayMember = "Name";
-            string xmlPath2 = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PotassiumFertilizerType.xml";
-            kds = XMLData.GetDataSetByXmlpath(xmlPath2);
+            string kXmlPath = System.Windows.Forms.Application.StartupPath + "\\FertilizersParameters\\PotassiumFertilizerType.xml";
+            kds = XMLData.GetDataSetByXmlpath(kXmlPath);
             cboPotassiumType.DataSource = kds.Tables[0];
             cboPotassiumType.DisplayMember = "Name";           
         }
